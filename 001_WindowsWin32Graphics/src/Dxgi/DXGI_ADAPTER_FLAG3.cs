@@ -1,0 +1,19 @@
+#pragma warning disable CS1591
+
+using System;
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Graphics.Dxgi;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+[Flags]
+internal enum DXGI_ADAPTER_FLAG3 : int
+{
+    DXGI_ADAPTER_FLAG3_NONE = 0,
+    DXGI_ADAPTER_FLAG3_REMOTE = 1,
+    DXGI_ADAPTER_FLAG3_SOFTWARE = 2,
+    DXGI_ADAPTER_FLAG3_ACG_COMPATIBLE = 4,
+    DXGI_ADAPTER_FLAG3_SUPPORT_MONITORED_FENCES = 8,
+    DXGI_ADAPTER_FLAG3_SUPPORT_NON_MONITORED_FENCES = 16,
+    DXGI_ADAPTER_FLAG3_KEYED_MUTEX_CONFORMANCE = 32,
+}

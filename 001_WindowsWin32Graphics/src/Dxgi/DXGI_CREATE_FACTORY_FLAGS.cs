@@ -1,0 +1,13 @@
+#pragma warning disable CS1591
+
+using System;
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Graphics.Dxgi;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+[Flags]
+internal enum DXGI_CREATE_FACTORY_FLAGS : uint
+{
+    DXGI_CREATE_FACTORY_DEBUG = 1,
+}

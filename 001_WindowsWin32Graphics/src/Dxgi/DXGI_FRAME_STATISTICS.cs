@@ -1,0 +1,15 @@
+#pragma warning disable CS1591
+
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Graphics.Dxgi;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct DXGI_FRAME_STATISTICS
+{
+    internal uint PresentCount;
+    internal uint PresentRefreshCount;
+    internal uint SyncRefreshCount;
+    internal long SyncQPCTime;
+    internal long SyncGPUTime;
+}

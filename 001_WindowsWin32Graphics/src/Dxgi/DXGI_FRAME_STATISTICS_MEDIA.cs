@@ -1,0 +1,17 @@
+#pragma warning disable CS1591
+
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Graphics.Dxgi;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct DXGI_FRAME_STATISTICS_MEDIA
+{
+    internal uint PresentCount;
+    internal uint PresentRefreshCount;
+    internal uint SyncRefreshCount;
+    internal long SyncQPCTime;
+    internal long SyncGPUTime;
+    internal DXGI_FRAME_PRESENTATION_MODE CompositionMode;
+    internal uint ApprovedPresentDuration;
+}

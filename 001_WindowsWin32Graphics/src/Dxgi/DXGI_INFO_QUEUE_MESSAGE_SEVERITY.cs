@@ -1,0 +1,15 @@
+#pragma warning disable CS1591
+
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Graphics.Dxgi;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal enum DXGI_INFO_QUEUE_MESSAGE_SEVERITY : int
+{
+    DXGI_INFO_QUEUE_MESSAGE_SEVERITY_CORRUPTION = 0,
+    DXGI_INFO_QUEUE_MESSAGE_SEVERITY_ERROR = 1,
+    DXGI_INFO_QUEUE_MESSAGE_SEVERITY_WARNING = 2,
+    DXGI_INFO_QUEUE_MESSAGE_SEVERITY_INFO = 3,
+    DXGI_INFO_QUEUE_MESSAGE_SEVERITY_MESSAGE = 4,
+}
