@@ -996,4 +996,88 @@ namespace Windows.Win32.Graphics.Direct3D11
 	}
 	#pragma warning restore CA1419
 	#endregion
+
+	#region d3d11.h -- API+Functions - Method - ID3D11Device VTables/COM
+	#pragma warning disable CA1419
+	[global::System.Runtime.InteropServices.ComImport()]
+	[global::System.Runtime.InteropServices.Guid("DB6F6DDB-AC77-4E88-8253-819DF9BBF140")]
+	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+	[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+	[global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+	internal interface ID3D11Device
+	{
+	}
+	#pragma warning restore CA1419
+	#endregion
+
+	#region d3d11.h -- API+Functions - Method - ID3D11DeviceChild VTables/COM
+	#pragma warning disable CA1419
+	[global::System.Runtime.InteropServices.ComImport()]
+	[global::System.Runtime.InteropServices.Guid("1841E5C8-16B0-489B-BCC8-44CFB0D5DEAE")]
+	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+	[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+	[global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+	internal interface ID3D11DeviceChild
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+		void GetDevice(
+			out global::Windows.Win32.Graphics.Direct3D11.ID3D11Device ppDevice);
+
+		unsafe void GetPrivateData(
+			global::System.Guid* guid,
+			ref uint pDataSize,
+			[global::System.Runtime.InteropServices.Optional] void* pData);
+
+		unsafe void SetPrivateData(
+			global::System.Guid* guid,
+			uint DataSize,
+			[global::System.Runtime.InteropServices.Optional] void* pData);
+
+		unsafe void SetPrivateDataInterface(
+			global::System.Guid* guid,
+			[global::System.Runtime.InteropServices.Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pData);
+	}
+	#pragma warning restore CA1419
+	#endregion
+
+	#region d3d11.h -- API+Functions - Method - ID3D11Resource VTables/COM
+	#pragma warning disable CA1419
+	[global::System.Runtime.InteropServices.ComImport()]
+	[global::System.Runtime.InteropServices.Guid("DC8E63F3-D12B-4952-B47B-5E45026A862D")]
+	[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+	[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+	[global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+	internal interface ID3D11Resource: global::Windows.Win32.Graphics.Direct3D11.ID3D11DeviceChild
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+		new void GetDevice(
+			out global::Windows.Win32.Graphics.Direct3D11.ID3D11Device ppDevice);
+
+		new unsafe void GetPrivateData(
+			global::System.Guid* guid,
+			ref uint pDataSize,
+			[global::System.Runtime.InteropServices.Optional] void* pData);
+
+		new unsafe void SetPrivateData(
+			global::System.Guid* guid,
+			uint DataSize,
+			[global::System.Runtime.InteropServices.Optional] void* pData);
+
+		new unsafe void SetPrivateDataInterface(
+			global::System.Guid* guid,
+			[global::System.Runtime.InteropServices.Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pData);
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+		unsafe void GetType(
+			global::Windows.Win32.Graphics.Direct3D11.D3D11_RESOURCE_DIMENSION* pResourceDimension);
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+		void SetEvictionPriority(
+			uint EvictionPriority);
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+		uint GetEvictionPriority();
+	}
+	#pragma warning restore CA1419
+	#endregion
 }

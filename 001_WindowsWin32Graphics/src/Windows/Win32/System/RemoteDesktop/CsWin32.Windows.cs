@@ -1,3 +1,10 @@
+namespace Windows.Win32.Graphics.Gdi {
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+    internal readonly struct HBITMAP
+    {
+        internal readonly nint Value;
+    }
+}
 namespace Windows.Win32.System.RemoteDesktop {
     /// <remarks>
     /// <para><see href="https://learn.microsoft.com/windows/win32/api/wtsapi32/ns-wtsapi32-wts_session_infow">Learn more about this API from learn.microsoft.com</see>.</para>
@@ -20,6 +27,11 @@ namespace Windows.Win32.System.RemoteDesktop {
         /// <para>Type: <b>WTS_CONNECTSTATE_CLASS</b> The connection state of a session.</para>
         /// </summary>
         internal Windows.Win32.System.RemoteDesktop.WTS_CONNECTSTATE_CLASS State;
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+    internal enum WTS_CONNECTSTATE_CLASS
+    {
     }
 }
 namespace Windows.Win32.System.StationsAndDesktops {
@@ -318,6 +330,16 @@ namespace Windows.Win32.UI.Input.KeyboardAndMouse {
         KEYEVENTF_UNICODE = 0x0004,
     }
 
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+    internal struct KEYBDINPUT
+    {
+        internal ushort wVk;
+        internal ushort wScan;
+        internal KEYBD_EVENT_FLAGS dwFlags;
+        internal uint time;
+        internal nuint dwExtraInfo;
+    }
+
     /// <summary>
     /// Selects the translation done by MapVirtualKey; every mode returns 0 when there is no
     /// translation.
@@ -396,8 +418,25 @@ namespace Windows.Win32.UI.Input.KeyboardAndMouse {
         MOUSEEVENTF_VIRTUALDESK = 0x4000,
     }
 
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+    internal struct MOUSEINPUT
+    {
+        internal int dx;
+        internal int dy;
+        internal uint mouseData;
+        internal MOUSE_EVENT_FLAGS dwFlags;
+        internal uint time;
+        internal nuint dwExtraInfo;
+    }
+
 }
 namespace Windows.Win32.UI.WindowsAndMessaging {
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+    internal readonly struct HCURSOR
+    {
+        internal readonly nint Value;
+    }
+
     /// <summary>
     /// cbSize must be set to the size of this structure before GetCursorInfo, or the call fails.
     /// </summary>

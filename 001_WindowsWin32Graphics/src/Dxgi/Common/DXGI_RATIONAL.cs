@@ -1,0 +1,12 @@
+#pragma warning disable CS1591
+
+using System.CodeDom.Compiler;
+
+namespace Windows.Win32.Graphics.Dxgi.Common;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.264+4d6898735f.RR")]
+internal struct DXGI_RATIONAL
+{
+    internal uint Numerator;
+    internal uint Denominator;
+}
