@@ -547,6 +547,195 @@ namespace MessagePack
                                 }
 
                                 /// <summary>
+                                /// Keys may arrive in any order; unknown keys are skipped and a missing key
+                                /// leaves its default. The record is built through its constructor, in its
+                                /// parameter order.
+                                /// </summary>
+                                public global::ControlR.Libraries.Shared.Dtos.HubDtos.DeviceUpdateRequestDto Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+                                {
+                                    if (reader.TryReadNil())
+                                    {
+                                        return null;
+                                    }
+
+                                    options.Security.DepthStep(ref reader);
+                                    IFormatterResolver formatterResolver = options.Resolver;
+                                    var length = reader.ReadMapHeader();
+                                    var __Id__ = default(global::System.Guid);
+                                    var __TenantId__ = default(global::System.Guid);
+                                    var __Name__ = default(string);
+                                    var __AgentVersion__ = default(string);
+                                    var __Is64Bit__ = default(bool);
+                                    var __OsArchitecture__ = default(global::System.Runtime.InteropServices.Architecture);
+                                    var __OsDescription__ = default(string);
+                                    var __Platform__ = default(global::ControlR.Libraries.Shared.Enums.SystemPlatform);
+                                    var __ProcessorCount__ = default(int);
+                                    var __CpuUtilization__ = default(double);
+                                    var __TotalMemory__ = default(double);
+                                    var __TotalStorage__ = default(double);
+                                    var __UsedMemory__ = default(double);
+                                    var __UsedStorage__ = default(double);
+                                    var __CurrentUsers__ = default(string[]);
+                                    var __MacAddresses__ = default(string[]);
+                                    var __LocalIpV4__ = default(string);
+                                    var __LocalIpV6__ = default(string);
+                                    var __Drives__ = default(global::System.Collections.Generic.IReadOnlyList<global::ControlR.Libraries.Shared.Models.Drive>);
+                                    var __InstalledAntivirus__ = default(string[]);
+                                    var __InstalledApps__ = default(string[]);
+                                    var __InstalledExtensions__ = default(string[]);
+
+                                    for (int i = 0; i < length; i++)
+                                    {
+                                        var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                        switch (stringKey.Length)
+                                        {
+                                            default:
+                                            FAIL:
+                                                reader.Skip();
+                                                continue;
+                                            case 2:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 25673UL) { goto FAIL; }
+
+                                                __Id__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 4:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 1701667150UL) { goto FAIL; }
+
+                                                __Name__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 6:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 126879615513156UL) { goto FAIL; }
+
+                                                __Drives__ = formatterResolver.GetFormatterWithVerify<global::System.Collections.Generic.IReadOnlyList<global::ControlR.Libraries.Shared.Models.Drive>>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 7:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 32766830363177801UL) { goto FAIL; }
+
+                                                __Is64Bit__ = reader.ReadBoolean();
+                                                continue;
+                                            case 8:
+                                                switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                                                {
+                                                    default: goto FAIL;
+                                                    case 7226435094522520916UL:
+                                                        __TenantId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                                        continue;
+                                                    case 7886488383309048912UL:
+                                                        __Platform__ = formatterResolver.GetFormatterWithVerify<global::ControlR.Libraries.Shared.Enums.SystemPlatform>().Deserialize(ref reader, options);
+                                                        continue;
+                                                }
+                                            case 9:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_LocalIpV4().Slice(1)))
+                                                {
+                                                    __LocalIpV4__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_LocalIpV6().Slice(1)))
+                                                {
+                                                    __LocalIpV6__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 10:
+                                                if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_UsedMemory().Slice(1))) { goto FAIL; }
+
+                                                __UsedMemory__ = reader.ReadDouble();
+                                                continue;
+                                            case 11:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_TotalMemory().Slice(1)))
+                                                {
+                                                    __TotalMemory__ = reader.ReadDouble();
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_UsedStorage().Slice(1)))
+                                                {
+                                                    __UsedStorage__ = reader.ReadDouble();
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 12:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_AgentVersion().Slice(1)))
+                                                {
+                                                    __AgentVersion__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_TotalStorage().Slice(1)))
+                                                {
+                                                    __TotalStorage__ = reader.ReadDouble();
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_CurrentUsers().Slice(1)))
+                                                {
+                                                    __CurrentUsers__ = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_MacAddresses().Slice(1)))
+                                                {
+                                                    __MacAddresses__ = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 13:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_OsDescription().Slice(1)))
+                                                {
+                                                    __OsDescription__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_InstalledApps().Slice(1)))
+                                                {
+                                                    __InstalledApps__ = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 14:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_OsArchitecture().Slice(1)))
+                                                {
+                                                    __OsArchitecture__ = formatterResolver.GetFormatterWithVerify<global::System.Runtime.InteropServices.Architecture>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ProcessorCount().Slice(1)))
+                                                {
+                                                    __ProcessorCount__ = reader.ReadInt32();
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_CpuUtilization().Slice(1)))
+                                                {
+                                                    __CpuUtilization__ = reader.ReadDouble();
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 18:
+                                                if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_InstalledAntivirus().Slice(1))) { goto FAIL; }
+
+                                                __InstalledAntivirus__ = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 19:
+                                                if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_InstalledExtensions().Slice(1))) { goto FAIL; }
+
+                                                __InstalledExtensions__ = formatterResolver.GetFormatterWithVerify<string[]>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                    }
+
+                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.HubDtos.DeviceUpdateRequestDto(__Id__, __TenantId__, __Name__, __AgentVersion__, __Is64Bit__, __OsArchitecture__, __OsDescription__, __Platform__, __ProcessorCount__, __CpuUtilization__, __TotalMemory__, __TotalStorage__, __UsedMemory__, __UsedStorage__, __CurrentUsers__, __MacAddresses__, __LocalIpV4__, __LocalIpV6__, __Drives__, __InstalledAntivirus__, __InstalledApps__, __InstalledExtensions__);
+                                    reader.Depth--;
+                                    return ____result;
+                                }
+
+                                /// <summary>
                                 /// Name keys for this formatter's map, each a header byte followed
                                 /// by the key bytes.
                                 /// </summary>
@@ -593,6 +782,285 @@ namespace MessagePack
                                 private static global::System.ReadOnlySpan<byte> GetSpan_UsedMemory() { return new byte[]{170, 85, 115, 101, 100, 77, 101, 109, 111, 114, 121}; }
 
                                 private static global::System.ReadOnlySpan<byte> GetSpan_UsedStorage() { return new byte[]{171, 85, 115, 101, 100, 83, 116, 111, 114, 97, 103, 101}; }
+                            }
+
+                            /// <summary>
+                            /// The members are init-only, so they are set in an object initializer. A missing
+                            /// key keeps the member's default, and the two strings start empty rather than
+                            /// null.
+                            /// </summary>
+                            internal sealed class DisplayDtoFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Dtos.HubDtos.DisplayDto>
+                            {
+                                public void Serialize(ref MessagePackWriter writer, global::ControlR.Libraries.Shared.Dtos.HubDtos.DisplayDto value, MessagePackSerializerOptions options)
+                                {
+                                    if (value == null)
+                                    {
+                                        writer.WriteNil();
+                                        return;
+                                    }
+
+                                    IFormatterResolver formatterResolver = options.Resolver;
+                                    writer.WriteMapHeader(9);
+                                    writer.WriteRaw(GetSpan_DisplayId()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.DisplayId, options);
+                                    writer.WriteRaw(GetSpan_Height()); writer.Write(value.Height);
+                                    writer.WriteRaw(GetSpan_Index()); writer.Write(value.Index);
+                                    writer.WriteRaw(GetSpan_IsPrimary()); writer.Write(value.IsPrimary);
+                                    writer.WriteRaw(GetSpan_Left()); writer.Write(value.Left);
+                                    writer.WriteRaw(GetSpan_Name()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Name, options);
+                                    writer.WriteRaw(GetSpan_ScaleFactor()); writer.Write(value.ScaleFactor);
+                                    writer.WriteRaw(GetSpan_Top()); writer.Write(value.Top);
+                                    writer.WriteRaw(GetSpan_Width()); writer.Write(value.Width);
+                                }
+
+                                public global::ControlR.Libraries.Shared.Dtos.HubDtos.DisplayDto Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+                                {
+                                    if (reader.TryReadNil())
+                                    {
+                                        return null;
+                                    }
+
+                                    options.Security.DepthStep(ref reader);
+                                    IFormatterResolver formatterResolver = options.Resolver;
+                                    var length = reader.ReadMapHeader();
+                                    var __DisplayId__ = string.Empty;
+                                    var __Height__ = default(double);
+                                    var __Index__ = default(int);
+                                    var __IsPrimary__ = default(bool);
+                                    var __Left__ = default(double);
+                                    var __Name__ = string.Empty;
+                                    var __ScaleFactor__ = default(double);
+                                    var __Top__ = default(double);
+                                    var __Width__ = default(double);
+
+                                    for (int i = 0; i < length; i++)
+                                    {
+                                        var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                        switch (stringKey.Length)
+                                        {
+                                            default:
+                                            FAIL:
+                                                reader.Skip();
+                                                continue;
+                                            case 3:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 7368532UL) { goto FAIL; }
+
+                                                __Top__ = reader.ReadDouble();
+                                                continue;
+                                            case 4:
+                                                switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                                                {
+                                                    default: goto FAIL;
+                                                    case 1952867660UL:
+                                                        __Left__ = reader.ReadDouble();
+                                                        continue;
+                                                    case 1701667150UL:
+                                                        __Name__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                        continue;
+                                                }
+                                            case 5:
+                                                switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                                                {
+                                                    default: goto FAIL;
+                                                    case 517097156169UL:
+                                                        __Index__ = reader.ReadInt32();
+                                                        continue;
+                                                    case 448629336407UL:
+                                                        __Width__ = reader.ReadDouble();
+                                                        continue;
+                                                }
+                                            case 6:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 127991760381256UL) { goto FAIL; }
+
+                                                __Height__ = reader.ReadDouble();
+                                                continue;
+                                            case 9:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_DisplayId().Slice(1)))
+                                                {
+                                                    __DisplayId__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_IsPrimary().Slice(1)))
+                                                {
+                                                    __IsPrimary__ = reader.ReadBoolean();
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 11:
+                                                if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ScaleFactor().Slice(1))) { goto FAIL; }
+
+                                                __ScaleFactor__ = reader.ReadDouble();
+                                                continue;
+                                        }
+                                    }
+
+                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.HubDtos.DisplayDto
+                                    {
+                                        DisplayId = __DisplayId__,
+                                        Height = __Height__,
+                                        Index = __Index__,
+                                        IsPrimary = __IsPrimary__,
+                                        Left = __Left__,
+                                        Name = __Name__,
+                                        ScaleFactor = __ScaleFactor__,
+                                        Top = __Top__,
+                                        Width = __Width__,
+                                    };
+                                    reader.Depth--;
+                                    return ____result;
+                                }
+
+                                private static global::System.ReadOnlySpan<byte> GetSpan_DisplayId() => new byte[10] { 169, 68, 105, 115, 112, 108, 97, 121, 73, 100 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Height() => new byte[7] { 166, 72, 101, 105, 103, 104, 116 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Index() => new byte[6] { 165, 73, 110, 100, 101, 120 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_IsPrimary() => new byte[10] { 169, 73, 115, 80, 114, 105, 109, 97, 114, 121 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Left() => new byte[5] { 164, 76, 101, 102, 116 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Name() => new byte[5] { 164, 78, 97, 109, 101 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_ScaleFactor() => new byte[12] { 171, 83, 99, 97, 108, 101, 70, 97, 99, 116, 111, 114 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Top() => new byte[4] { 163, 84, 111, 112 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Width() => new byte[6] { 165, 87, 105, 100, 116, 104 };
+                            }
+
+                            /// <summary>
+                            /// A map keyed by name, built through the record constructor in its parameter
+                            /// order.
+                            /// </summary>
+                            internal sealed class FileExecMetadataFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Dtos.HubDtos.FileExecMetadata>
+                            {
+                                public void Serialize(ref MessagePackWriter writer, global::ControlR.Libraries.Shared.Dtos.HubDtos.FileExecMetadata value, MessagePackSerializerOptions options)
+                                {
+                                    if (value == null)
+                                    {
+                                        writer.WriteNil();
+                                        return;
+                                    }
+
+                                    IFormatterResolver formatterResolver = options.Resolver;
+                                    writer.WriteMapHeader(11);
+                                    writer.WriteRaw(GetSpan_DeviceId()); formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.DeviceId, options);
+                                    writer.WriteRaw(GetSpan_TargetSessionId()); writer.Write(value.TargetSessionId);
+                                    writer.WriteRaw(GetSpan_FileName()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.FileName, options);
+                                    writer.WriteRaw(GetSpan_FileSize()); writer.Write(value.FileSize);
+                                    writer.WriteRaw(GetSpan_ContentType()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ContentType, options);
+                                    writer.WriteRaw(GetSpan_TargetDirectory()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.TargetDirectory, options);
+                                    writer.WriteRaw(GetSpan_WorkingDirectory()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.WorkingDirectory, options);
+                                    writer.WriteRaw(GetSpan_Arguments()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.Arguments, options);
+                                    writer.WriteRaw(GetSpan_Hidden()); writer.Write(value.Hidden);
+                                    writer.WriteRaw(GetSpan_AsSystem()); writer.Write(value.AsSystem);
+                                    writer.WriteRaw(GetSpan_Overwrite()); writer.Write(value.Overwrite);
+                                }
+
+                                public global::ControlR.Libraries.Shared.Dtos.HubDtos.FileExecMetadata Deserialize(ref MessagePackReader reader, MessagePackSerializerOptions options)
+                                {
+                                    if (reader.TryReadNil())
+                                    {
+                                        return null;
+                                    }
+
+                                    options.Security.DepthStep(ref reader);
+                                    IFormatterResolver formatterResolver = options.Resolver;
+                                    var length = reader.ReadMapHeader();
+                                    var __DeviceId__ = default(global::System.Guid);
+                                    var __TargetSessionId__ = default(int);
+                                    var __FileName__ = default(string);
+                                    var __FileSize__ = default(long);
+                                    var __ContentType__ = default(string);
+                                    var __TargetDirectory__ = default(string);
+                                    var __WorkingDirectory__ = default(string);
+                                    var __Arguments__ = default(string);
+                                    var __Hidden__ = default(bool);
+                                    var __AsSystem__ = default(bool);
+                                    var __Overwrite__ = default(bool);
+
+                                    for (int i = 0; i < length; i++)
+                                    {
+                                        var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                        switch (stringKey.Length)
+                                        {
+                                            default:
+                                            FAIL:
+                                                reader.Skip();
+                                                continue;
+                                            case 6:
+                                                if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 121381755054408UL) { goto FAIL; }
+
+                                                __Hidden__ = reader.ReadBoolean();
+                                                continue;
+                                            case 8:
+                                                switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
+                                                {
+                                                    default: goto FAIL;
+                                                    case 7226418554738206020UL:
+                                                        __DeviceId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                                        continue;
+                                                    case 7308604759629130054UL:
+                                                        __FileName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                        continue;
+                                                    case 7312272751894227270UL:
+                                                        __FileSize__ = reader.ReadInt64();
+                                                        continue;
+                                                    case 7882834762087494465UL:
+                                                        __AsSystem__ = reader.ReadBoolean();
+                                                        continue;
+                                                }
+                                            case 9:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Arguments().Slice(1)))
+                                                {
+                                                    __Arguments__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_Overwrite().Slice(1)))
+                                                {
+                                                    __Overwrite__ = reader.ReadBoolean();
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 11:
+                                                if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ContentType().Slice(1))) { goto FAIL; }
+
+                                                __ContentType__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                            case 15:
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_TargetSessionId().Slice(1)))
+                                                {
+                                                    __TargetSessionId__ = reader.ReadInt32();
+                                                    continue;
+                                                }
+
+                                                if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_TargetDirectory().Slice(1)))
+                                                {
+                                                    __TargetDirectory__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                    continue;
+                                                }
+
+                                                goto FAIL;
+                                            case 16:
+                                                if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_WorkingDirectory().Slice(1))) { goto FAIL; }
+
+                                                __WorkingDirectory__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
+                                                continue;
+                                        }
+                                    }
+
+                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.HubDtos.FileExecMetadata(__DeviceId__, __TargetSessionId__, __FileName__, __FileSize__, __ContentType__, __TargetDirectory__, __WorkingDirectory__, __Arguments__, __Hidden__, __AsSystem__, __Overwrite__);
+                                    reader.Depth--;
+                                    return ____result;
+                                }
+
+                                private static global::System.ReadOnlySpan<byte> GetSpan_DeviceId() => new byte[9] { 168, 68, 101, 118, 105, 99, 101, 73, 100 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_TargetSessionId() => new byte[16] { 175, 84, 97, 114, 103, 101, 116, 83, 101, 115, 115, 105, 111, 110, 73, 100 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_FileName() => new byte[9] { 168, 70, 105, 108, 101, 78, 97, 109, 101 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_FileSize() => new byte[9] { 168, 70, 105, 108, 101, 83, 105, 122, 101 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_ContentType() => new byte[12] { 171, 67, 111, 110, 116, 101, 110, 116, 84, 121, 112, 101 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_TargetDirectory() => new byte[16] { 175, 84, 97, 114, 103, 101, 116, 68, 105, 114, 101, 99, 116, 111, 114, 121 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_WorkingDirectory() => new byte[17] { 176, 87, 111, 114, 107, 105, 110, 103, 68, 105, 114, 101, 99, 116, 111, 114, 121 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Arguments() => new byte[10] { 169, 65, 114, 103, 117, 109, 101, 110, 116, 115 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Hidden() => new byte[7] { 166, 72, 105, 100, 100, 101, 110 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_AsSystem() => new byte[9] { 168, 65, 115, 83, 121, 115, 116, 101, 109 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Overwrite() => new byte[10] { 169, 79, 118, 101, 114, 119, 114, 105, 116, 101 };
                             }
 
                         }

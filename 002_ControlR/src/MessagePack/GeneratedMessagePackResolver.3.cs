@@ -144,6 +144,35 @@ namespace MessagePack
                                     reader.Depth--;
                                     return ____result;
                                 }
+
+                                /// <summary>
+                                /// Writes the six members as a name-keyed map, which Deserialize above
+                                /// reads back.
+                                /// </summary>
+                                public void Serialize(ref MessagePackWriter writer, global::ControlR.Libraries.Shared.Dtos.HubDtos.FileUploadMetadata value, MessagePackSerializerOptions options)
+                                {
+                                    if (value == null)
+                                    {
+                                        writer.WriteNil();
+                                        return;
+                                    }
+
+                                    IFormatterResolver formatterResolver = options.Resolver;
+                                    writer.WriteMapHeader(6);
+                                    writer.WriteRaw(GetSpan_DeviceId()); formatterResolver.GetFormatterWithVerify<global::System.Guid>().Serialize(ref writer, value.DeviceId, options);
+                                    writer.WriteRaw(GetSpan_TargetDirectory()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.TargetDirectory, options);
+                                    writer.WriteRaw(GetSpan_FileName()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.FileName, options);
+                                    writer.WriteRaw(GetSpan_FileSize()); writer.Write(value.FileSize);
+                                    writer.WriteRaw(GetSpan_ContentType()); formatterResolver.GetFormatterWithVerify<string>().Serialize(ref writer, value.ContentType, options);
+                                    writer.WriteRaw(GetSpan_Overwrite()); writer.Write(value.Overwrite);
+                                }
+
+                                private static global::System.ReadOnlySpan<byte> GetSpan_DeviceId() => new byte[9] { 168, 68, 101, 118, 105, 99, 101, 73, 100 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_TargetDirectory() => new byte[16] { 175, 84, 97, 114, 103, 101, 116, 68, 105, 114, 101, 99, 116, 111, 114, 121 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_FileName() => new byte[9] { 168, 70, 105, 108, 101, 78, 97, 109, 101 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_FileSize() => new byte[9] { 168, 70, 105, 108, 101, 83, 105, 122, 101 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_ContentType() => new byte[12] { 171, 67, 111, 110, 116, 101, 110, 116, 84, 121, 112, 101 };
+                                private static global::System.ReadOnlySpan<byte> GetSpan_Overwrite() => new byte[10] { 169, 79, 118, 101, 114, 119, 114, 105, 116, 101 };
                             }
 
                             /// <summary>
@@ -321,9 +350,9 @@ namespace MessagePack
                                     var length = reader.ReadMapHeader();
                                     var __TargetDesktopProcessId__ = default(int);
                                     var __InvokerUserName__ = default(string);
-                                    // Starts at Console, which is what a message without this key
-                                    // produces.
-                                    var __DesktopSessionType__ = global::ControlR.Libraries.Shared.Models.DesktopSessionType.Console;
+                                    // Starts at ConsoleSession, which is what a message without this
+                                    // key produces.
+                                    var __DesktopSessionType__ = global::ControlR.Libraries.Shared.Models.DesktopSessionType.ConsoleSession;
 
                                     for (int i = 0; i < length; i++)
                                     {
@@ -384,7 +413,7 @@ namespace MessagePack
                                     }
 
                                     // All three values go to the constructor. A missing key yields
-                                    // 0, null or Console instead of an error.
+                                    // 0, null or ConsoleSession instead of an error.
                                     var ____result = new global::ControlR.Libraries.Shared.Dtos.HubDtos.InvokeCtrlAltDelRequestDto(__TargetDesktopProcessId__, __InvokerUserName__, __DesktopSessionType__);
                                     reader.Depth--;
                                     return ____result;

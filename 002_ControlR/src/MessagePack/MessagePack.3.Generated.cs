@@ -364,7 +364,66 @@ namespace MessagePack
                         }
                     }
 
-                    internal class Models
+                    internal partial class Enums
+                    {
+                        internal sealed class MessageSeverityFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Enums.MessageSeverity>
+                        {
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::ControlR.Libraries.Shared.Enums.MessageSeverity value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                writer.Write((Int32)value);
+                            }
+
+                            public global::ControlR.Libraries.Shared.Enums.MessageSeverity Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                return (global::ControlR.Libraries.Shared.Enums.MessageSeverity)reader.ReadInt32();
+                            }
+                        }
+
+                        internal sealed class PointerCursorFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Enums.PointerCursor>
+                        {
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::ControlR.Libraries.Shared.Enums.PointerCursor value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                writer.Write((Int32)value);
+                            }
+
+                            public global::ControlR.Libraries.Shared.Enums.PointerCursor Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                return (global::ControlR.Libraries.Shared.Enums.PointerCursor)reader.ReadInt32();
+                            }
+                        }
+
+                        internal sealed class SystemPlatformFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Enums.SystemPlatform>
+                        {
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::ControlR.Libraries.Shared.Enums.SystemPlatform value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                writer.Write((Int32)value);
+                            }
+
+                            public global::ControlR.Libraries.Shared.Enums.SystemPlatform Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                return (global::ControlR.Libraries.Shared.Enums.SystemPlatform)reader.ReadInt32();
+                            }
+                        }
+
+                        internal sealed class TerminalOutputKindFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Enums.TerminalOutputKind>
+                        {
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::ControlR.Libraries.Shared.Enums.TerminalOutputKind value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                writer.Write((Int32)value);
+                            }
+
+                            public global::ControlR.Libraries.Shared.Enums.TerminalOutputKind Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                return (global::ControlR.Libraries.Shared.Enums.TerminalOutputKind)reader.ReadInt32();
+                            }
+                        }
+                    }
+
+                    internal partial class Models
                     {
                         internal sealed class DesktopSessionFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Models.DesktopSession>
                         {
@@ -705,6 +764,142 @@ namespace MessagePack
                         {
                             static global::System.ReadOnlySpan<byte> GetSpan_IsSuccess() { return new byte[10] { 169, 73, 115, 83, 117, 99, 99, 101, 115, 115 }; }
                             static global::System.ReadOnlySpan<byte> GetSpan_Reason() { return new byte[7] { 166, 82, 101, 97, 115, 111, 110 }; }
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::ControlR.Libraries.Shared.Primitives.Result value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (value is null)
+                                {
+                                    writer.WriteNil();
+                                    return;
+                                }
+
+                                var formatterResolver = options.Resolver;
+                                writer.WriteMapHeader(2);
+                                writer.WriteRaw(GetSpan_IsSuccess()); writer.Write(value.IsSuccess);
+                                writer.WriteRaw(GetSpan_Reason()); formatterResolver.GetFormatterWithVerify<string?>().Serialize(ref writer, value.Reason, options);
+                            }
+
+                            public global::ControlR.Libraries.Shared.Primitives.Result Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (reader.TryReadNil())
+                                {
+                                    return null!;
+                                }
+
+                                options.Security.DepthStep(ref reader);
+                                var formatterResolver = options.Resolver;
+                                var length = reader.ReadMapHeader();
+                                var __IsSuccess__ = default(bool);
+                                var __Reason__ = default(string?);
+
+                                for (int i = 0; i < length; i++)
+                                {
+                                    var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                    switch (stringKey.Length)
+                                    {
+                                        default:
+                                        FAIL:
+                                            reader.Skip();
+                                            continue;
+                                        case 6:
+                                            if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 121424956187986UL) { goto FAIL; }
+
+                                            __Reason__ = formatterResolver.GetFormatterWithVerify<string?>().Deserialize(ref reader, options);
+                                            continue;
+                                        case 9:
+                                            if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_IsSuccess().Slice(1))) { goto FAIL; }
+
+                                            __IsSuccess__ = reader.ReadBoolean();
+                                            continue;
+                                    }
+                                }
+
+                                var ____result = new global::ControlR.Libraries.Shared.Primitives.Result
+                                {
+                                    IsSuccess = __IsSuccess__,
+                                    Reason = __Reason__,
+                                };
+                                reader.Depth--;
+                                return ____result;
+                            }
+                        }
+
+                        /// <summary>
+                        /// Made for each Result&lt;T&gt; through Activator, so it keeps a public
+                        /// parameterless constructor. Value goes through the formatter that the resolver
+                        /// chain has for T.
+                        /// </summary>
+                        internal sealed class ResultFormatter<T> : global::MessagePack.Formatters.IMessagePackFormatter<global::ControlR.Libraries.Shared.Primitives.Result<T>>
+                        {
+                            static global::System.ReadOnlySpan<byte> GetSpan_IsSuccess() { return new byte[10] { 169, 73, 115, 83, 117, 99, 99, 101, 115, 115 }; }
+                            static global::System.ReadOnlySpan<byte> GetSpan_Reason() { return new byte[7] { 166, 82, 101, 97, 115, 111, 110 }; }
+                            static global::System.ReadOnlySpan<byte> GetSpan_Value() { return new byte[6] { 165, 86, 97, 108, 117, 101 }; }
+
+                            public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::ControlR.Libraries.Shared.Primitives.Result<T> value, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (value is null)
+                                {
+                                    writer.WriteNil();
+                                    return;
+                                }
+
+                                var formatterResolver = options.Resolver;
+                                writer.WriteMapHeader(3);
+                                writer.WriteRaw(GetSpan_IsSuccess()); writer.Write(value.IsSuccess);
+                                writer.WriteRaw(GetSpan_Reason()); formatterResolver.GetFormatterWithVerify<string?>().Serialize(ref writer, value.Reason, options);
+                                writer.WriteRaw(GetSpan_Value()); formatterResolver.GetFormatterWithVerify<T>().Serialize(ref writer, value.Value, options);
+                            }
+
+                            public global::ControlR.Libraries.Shared.Primitives.Result<T> Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                            {
+                                if (reader.TryReadNil())
+                                {
+                                    return null!;
+                                }
+
+                                options.Security.DepthStep(ref reader);
+                                var formatterResolver = options.Resolver;
+                                var length = reader.ReadMapHeader();
+                                var __IsSuccess__ = default(bool);
+                                var __Reason__ = default(string?);
+                                var __Value__ = default(T);
+
+                                for (int i = 0; i < length; i++)
+                                {
+                                    var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
+                                    switch (stringKey.Length)
+                                    {
+                                        default:
+                                        FAIL:
+                                            reader.Skip();
+                                            continue;
+                                        case 5:
+                                            if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 435761733974UL) { goto FAIL; }
+
+                                            __Value__ = formatterResolver.GetFormatterWithVerify<T>().Deserialize(ref reader, options);
+                                            continue;
+                                        case 6:
+                                            if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 121424956187986UL) { goto FAIL; }
+
+                                            __Reason__ = formatterResolver.GetFormatterWithVerify<string?>().Deserialize(ref reader, options);
+                                            continue;
+                                        case 9:
+                                            if (!global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_IsSuccess().Slice(1))) { goto FAIL; }
+
+                                            __IsSuccess__ = reader.ReadBoolean();
+                                            continue;
+                                    }
+                                }
+
+                                var ____result = new global::ControlR.Libraries.Shared.Primitives.Result<T>
+                                {
+                                    IsSuccess = __IsSuccess__,
+                                    Reason = __Reason__,
+                                    Value = __Value__,
+                                };
+                                reader.Depth--;
+                                return ____result;
+                            }
                         }
 
                     }
@@ -713,6 +908,51 @@ namespace MessagePack
 
             }
 
+        }
+
+        /// <summary>
+        /// Holds the formatters for the framework enums in the table. Inside this resolver an
+        /// unqualified System names this class, so every framework type here is written with
+        /// global::.
+        /// </summary>
+        internal partial class System
+        {
+            internal partial class IO
+            {
+                internal sealed class DriveTypeFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::System.IO.DriveType>
+                {
+
+                    public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.IO.DriveType value, global::MessagePack.MessagePackSerializerOptions options)
+                    {
+                        writer.Write((Int32)value);
+                    }
+
+                    public global::System.IO.DriveType Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                    {
+                        return (global::System.IO.DriveType)reader.ReadInt32();
+                    }
+                }
+            }
+
+            internal partial class Runtime
+            {
+                internal partial class InteropServices
+                {
+                    internal sealed class ArchitectureFormatter : global::MessagePack.Formatters.IMessagePackFormatter<global::System.Runtime.InteropServices.Architecture>
+                    {
+
+                        public void Serialize(ref global::MessagePack.MessagePackWriter writer, global::System.Runtime.InteropServices.Architecture value, global::MessagePack.MessagePackSerializerOptions options)
+                        {
+                            writer.Write((Int32)value);
+                        }
+
+                        public global::System.Runtime.InteropServices.Architecture Deserialize(ref global::MessagePack.MessagePackReader reader, global::MessagePack.MessagePackSerializerOptions options)
+                        {
+                            return (global::System.Runtime.InteropServices.Architecture)reader.ReadInt32();
+                        }
+                    }
+                }
+            }
         }
 
     }

@@ -1,0 +1,6 @@
+using MessagePack;
+
+namespace ControlR.Libraries.Shared.Dtos.HubDtos;
+
+[MessagePackObject]
+public record ResetKeyboardStateDto;

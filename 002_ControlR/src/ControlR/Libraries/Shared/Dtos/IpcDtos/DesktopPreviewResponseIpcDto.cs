@@ -1,0 +1,6 @@
+using MessagePack;
+
+namespace ControlR.Libraries.Shared.Dtos.IpcDtos;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public record DesktopPreviewResponseIpcDto(byte[] JpegData, bool IsSuccess, string? ErrorMessage);

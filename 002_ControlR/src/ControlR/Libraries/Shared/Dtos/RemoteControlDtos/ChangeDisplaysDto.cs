@@ -1,0 +1,6 @@
+using MessagePack;
+
+namespace ControlR.Libraries.Shared.Dtos.RemoteControlDtos;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public record ChangeDisplaysDto(string DisplayId);

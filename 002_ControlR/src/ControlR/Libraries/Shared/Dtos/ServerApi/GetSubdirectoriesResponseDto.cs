@@ -1,0 +1,6 @@
+using MessagePack;
+
+namespace ControlR.Libraries.Shared.Dtos.ServerApi;
+
+[MessagePackObject(keyAsPropertyName: true)]
+public record GetSubdirectoriesResponseDto(FileSystemEntryDto[] Subdirectories);

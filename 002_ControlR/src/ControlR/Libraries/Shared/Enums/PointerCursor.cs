@@ -1,0 +1,8 @@
+namespace ControlR.Libraries.Shared.Enums;
+
+/// <summary>
+/// Sent as its int value.
+/// </summary>
+public enum PointerCursor
+{
+}

@@ -1,0 +1,9 @@
+namespace ControlR.Libraries.Shared.Enums;
+
+/// <summary>
+/// Sent as its int value.
+/// </summary>
+public enum SystemPlatform
+{
+    Unknown,
+}
