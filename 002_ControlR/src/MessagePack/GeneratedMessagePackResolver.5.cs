@@ -55,7 +55,7 @@ namespace MessagePack
                                     var length = reader.ReadMapHeader();
                                     // These defaults are what the constructor receives for any key
                                     // that is absent. For example, a message with no SessionId key
-                                    // yields Guid.Empty, and no HotspotX key yields 0.
+                                    // yields Guid.Empty, and no XHotspot key yields 0.
                                     var __Cursor__ = default(global::ControlR.Libraries.Shared.Enums.PointerCursor);
                                     var __CustomCursorBase64Png__ = default(string);
                                     var __HotspotX__ = default(ushort);
