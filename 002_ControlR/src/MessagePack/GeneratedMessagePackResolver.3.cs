@@ -47,7 +47,7 @@ namespace MessagePack
                                     // type can't be read from the positional array layout that
                                     // WakeDeviceDto uses.
                                     var length = reader.ReadMapHeader();
-                                    var __TransferId__ = default(global::System.Guid);
+                                    var __DeviceId__ = default(global::System.Guid);
                                     var __TargetDirectory__ = default(string);
                                     var __FileName__ = default(string);
                                     var __FileSize__ = default(long);
@@ -85,7 +85,7 @@ namespace MessagePack
                                                 switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
                                                 {
                                                     case 7226418554738206020UL:
-                                                        __TransferId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
+                                                        __DeviceId__ = formatterResolver.GetFormatterWithVerify<global::System.Guid>().Deserialize(ref reader, options);
                                                         continue;
                                                     case 7308604759629130054UL:
                                                         __FileName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
@@ -137,7 +137,7 @@ namespace MessagePack
                                     // All six values go through the constructor, so a message
                                     // missing a key is accepted with that field at its default
                                     // instead of being rejected.
-                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.HubDtos.FileUploadMetadata(__TransferId__, __TargetDirectory__, __FileName__, __FileSize__, __ContentType__, __Overwrite__);
+                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.HubDtos.FileUploadMetadata(__DeviceId__, __TargetDirectory__, __FileName__, __FileSize__, __ContentType__, __Overwrite__);
                                     // Undoes the DepthStep above. It is skipped if anything in
                                     // between throws, but in that case the whole read is
                                     // abandoned.

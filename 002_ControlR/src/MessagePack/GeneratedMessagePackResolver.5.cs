@@ -58,8 +58,8 @@ namespace MessagePack
                                     // yields Guid.Empty, and no XHotspot key yields 0.
                                     var __Cursor__ = default(global::ControlR.Libraries.Shared.Enums.PointerCursor);
                                     var __CustomCursorBase64Png__ = default(string);
-                                    var __HotspotX__ = default(ushort);
-                                    var __HotspotY__ = default(ushort);
+                                    var __XHotspot__ = default(ushort);
+                                    var __YHotspot__ = default(ushort);
                                     var __SessionId__ = default(global::System.Guid);
 
                                     // The loop runs once per pair in the map header, not once per
@@ -118,8 +118,8 @@ namespace MessagePack
                                                 {
                                                     // A value that does not fit in a ushort makes this
                                                     // read throw rather than wrap.
-                                                    case 8390048271991523416UL: __HotspotX__ = reader.ReadUInt16(); continue;
-                                                    case 8390048271991523417UL: __HotspotY__ = reader.ReadUInt16(); continue;
+                                                    case 8390048271991523416UL: __XHotspot__ = reader.ReadUInt16(); continue;
+                                                    case 8390048271991523417UL: __YHotspot__ = reader.ReadUInt16(); continue;
                                                     default: goto FAIL;
                                                 }
 
@@ -134,7 +134,7 @@ namespace MessagePack
                                     // The object is built only after every pair has been read, so
                                     // the read order of the fields does not matter to the
                                     // constructor.
-                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.RemoteControlDtos.CursorChangedDto(__Cursor__, __CustomCursorBase64Png__, __HotspotX__, __HotspotY__, __SessionId__);
+                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.RemoteControlDtos.CursorChangedDto(__Cursor__, __CustomCursorBase64Png__, __XHotspot__, __YHotspot__, __SessionId__);
                                     // Restores the depth taken by DepthStep. This runs only on the
                                     // normal path; a throw inside the loop leaves the reader
                                     // unwound by the caller.

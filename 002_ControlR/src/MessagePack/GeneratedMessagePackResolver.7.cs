@@ -70,7 +70,7 @@ namespace MessagePack {
 									var __ViewerName__ = default(string);
 									// Presence flag for ViewerName. It separates "key absent" from
 									// "key present with nil", which both leave the local at null.
-									var __ViewerName__b__ = false;
+									var __ViewerName__Seen = false;
 
 									// Keys may arrive in any order. A repeated key overwrites the
 									// earlier value, so the last one wins.
@@ -134,7 +134,7 @@ namespace MessagePack {
 												break;
 											case 10:
 												if (global::System.MemoryExtensions.SequenceEqual(stringKey, GetSpan_ViewerName().Slice(1))) {
-													__ViewerName__b__ = true;
+													__ViewerName__Seen = true;
 													__ViewerName__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
 													continue;
 												}
@@ -158,7 +158,7 @@ namespace MessagePack {
 									// only when its key was read. Otherwise whatever the object
 									// sets on construction stays, rather than being overwritten
 									// with null.
-									if (__ViewerName__b__) {
+									if (__ViewerName__Seen) {
 										____result.ViewerName = __ViewerName__;
 									}
 

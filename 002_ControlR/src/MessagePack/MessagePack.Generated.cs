@@ -134,9 +134,9 @@ namespace MessagePack {
                                         }
                                     }
 
-                                    var __result0 = new global::ControlR.Libraries.Shared.Dtos.IpcDtos.RemoteControlRequestIpcDto(__SessionId__, __WebsocketUri__, __TargetSystemSession__, __TargetProcessId__, __ViewerConnectionId__, __DeviceId__, __NotifyUserOnSessionStart__, __RequireConsent__, __DataFolder__, __ViewerName__);
+                                    var ____result = new global::ControlR.Libraries.Shared.Dtos.IpcDtos.RemoteControlRequestIpcDto(__SessionId__, __WebsocketUri__, __TargetSystemSession__, __TargetProcessId__, __ViewerConnectionId__, __DeviceId__, __NotifyUserOnSessionStart__, __RequireConsent__, __DataFolder__, __ViewerName__);
                                     reader.Depth--;
-                                    return __result0;
+                                    return ____result;
                                 }
                             }
 

@@ -148,15 +148,14 @@ namespace MessagePack
                                     global::System.Collections.Generic.IReadOnlyList<global::ControlR.Libraries.Shared.Models.Drive>? __Drives__ = default;
                                     bool __IsOutdated__ = default;
                                     global::System.Collections.Immutable.ImmutableArray<global::System.Guid>? __TagIds__ = default;
-                                    bool __TagIds__IsInitialized__ = default;
+                                    bool __TagIds__Seen = default;
                                     string __Alias__ = default;
 
                                     for (int i = 0; i < length; i++)
                                     {
                                         var stringKey = MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                                        var keyLength = stringKey.Length;
 
-                                        switch (keyLength)
+                                        switch (stringKey.Length)
                                         {
                                             case 2:
                                                 if (MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) != 25673UL) { break; }
@@ -178,7 +177,7 @@ namespace MessagePack
                                                 {
                                                     case 126874565435732UL:
                                                         __TagIds__ = global::MessagePack.FormatterResolverExtensions.GetFormatterWithVerify<global::System.Nullable<global::System.Collections.Immutable.ImmutableArray<global::System.Guid>>>(formatterResolver).Deserialize(ref reader, options);
-                                                        __TagIds__IsInitialized__ = true;
+                                                        __TagIds__Seen = true;
                                                         continue;
                                                     case 126879615513156UL:
                                                         __Drives__ = global::MessagePack.FormatterResolverExtensions.GetFormatterWithVerify<global::System.Collections.Generic.IReadOnlyList<global::ControlR.Libraries.Shared.Models.Drive>>(formatterResolver).Deserialize(ref reader, options);
@@ -369,7 +368,7 @@ namespace MessagePack
                                     }
 
                                     var ____result = new global::ControlR.Libraries.Shared.Dtos.ServerApi.DeviceResponseDto(__Name__, __ActiveWindowTitle__, __ActiveWindowAlert__, __AgentVersion__, __CpuUtilization__, __Id__, __InstalledApps__, __InstalledAntivirus__, __InstalledExtensions__, __Is64Bit__, __IsOnline__, __LastSeen__, __OsArchitecture__, __Platform__, __ProcessorCount__, __ConnectionId__, __OsDescription__, __TenantId__, __TotalMemory__, __TotalStorage__, __UsedMemory__, __UsedStorage__, __CurrentUsers__, __MacAddresses__, __PublicIpV4__, __PublicIpV6__, __LocalIpV4__, __LocalIpV6__, __Drives__, __IsOutdated__) { Alias = __Alias__ };
-                                    if (__TagIds__IsInitialized__)
+                                    if (__TagIds__Seen)
                                     {
                                         ____result.TagIds = __TagIds__;
                                     }
@@ -491,9 +490,8 @@ namespace MessagePack
                                     for (int i = 0; i < length; i++)
                                     {
                                         var stringKey = MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                                        var keyLength = stringKey.Length;
 
-                                        switch (keyLength)
+                                        switch (stringKey.Length)
                                         {
                                             case 4:
                                                 switch (MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
