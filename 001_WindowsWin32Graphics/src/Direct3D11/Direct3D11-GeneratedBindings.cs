@@ -725,7 +725,7 @@ namespace Windows.Win32.Graphics.Direct3D11
 		/// HRESULT.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		new uint GetDataSize();
+		uint GetDataSize();
 	}
 	#pragma warning restore CA1419
 	#endregion
@@ -762,7 +762,7 @@ namespace Windows.Win32.Graphics.Direct3D11
 		/// the duration of the call.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		unsafe new void GetDesc(
+		unsafe void GetDesc(
 			global::Windows.Win32.Graphics.Direct3D11.D3D11_BLEND_DESC* pDesc);
 	}
 	#pragma warning restore CA1419
@@ -815,7 +815,7 @@ namespace Windows.Win32.Graphics.Direct3D11
 		new uint GetEvictionPriority();
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		unsafe new void GetDesc(
+		unsafe void GetDesc(
 			global::Windows.Win32.Graphics.Direct3D11.D3D11_BUFFER_DESC* pDesc);
 	}
 	#pragma warning restore CA1419
@@ -849,11 +849,11 @@ namespace Windows.Win32.Graphics.Direct3D11
 			[global::System.Runtime.InteropServices.Optional][global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pData);
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		new void GetClassLinkage(
+		void GetClassLinkage(
 			out global::Windows.Win32.Graphics.Direct3D11.ID3D11ClassLinkage ppLinkage);
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		unsafe new void GetDesc(
+		unsafe void GetDesc(
 			global::Windows.Win32.Graphics.Direct3D11.D3D11_CLASS_INSTANCE_DESC* pDesc);
 
 		/// <summary>
@@ -862,12 +862,12 @@ namespace Windows.Win32.Graphics.Direct3D11
 		/// first.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		new void GetInstanceName(
+		void GetInstanceName(
 			[global::System.Runtime.InteropServices.Optional] global::Windows.Win32.Foundation.PSTR pInstanceName,
 			ref nuint pBufferLength);
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		new void GetTypeName(
+		void GetTypeName(
 			[global::System.Runtime.InteropServices.Optional] global::Windows.Win32.Foundation.PSTR pTypeName,
 			ref nuint pBufferLength);
 	}
@@ -957,7 +957,7 @@ namespace Windows.Win32.Graphics.Direct3D11
 		/// from treating the flags as an error code.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-		new uint GetContextFlags();
+		uint GetContextFlags();
 	}
 	#pragma warning restore CA1419
 	#endregion
